@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine and DOTween: only what PopUpManager and the example call.
+// Stand-in for the Unity engine and DOTween: only what this project calls.
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -15,7 +15,6 @@ namespace UnityEngine {
 			}
 		}
 	}
-
 	public class Component : Object {
 		public GameObject gameObject;
 		public void SendMessage (string name) {
@@ -23,9 +22,7 @@ namespace UnityEngine {
 			if (m != null) m.Invoke (this, null);
 		}
 	}
-
 	public class MonoBehaviour : Component { }
-
 	public class GameObject : Object {
 		public List<Component> components = new List<Component> ();
 		public bool activeSelf = true;
